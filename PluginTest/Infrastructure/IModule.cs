@@ -1,0 +1,4 @@
+namespace PluginTest.Infrastructure {
+    public interface IModule {
+    }
+}
