@@ -1,4 +1,4 @@
-PluginTest/bin/PluginTest.dll: $(shell find 00* PluginTest -name '*.cs')
+PluginTest/bin/PluginTest.dll: $(shell find PluginTest -name '*.cs')
 	mkdir -p PluginTest/bin
 	mcs -target:library -out:$@ -r:System.Web -r:System.Web.Mvc -r:System.Web.WebPages $^
 run: PluginTest/bin/PluginTest.dll
