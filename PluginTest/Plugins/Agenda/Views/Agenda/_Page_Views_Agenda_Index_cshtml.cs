@@ -1,4 +1,4 @@
-namespace PluginText.Plugins.Agenda.Views.Agenda {
+namespace PluginTest.Plugins.Agenda.Views.Agenda {
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MvcRazorClassGenerator", "1.0")]
     public class _Page_Views_Agenda_Index_cshtml : global::System.Web.Mvc.WebViewPage<object> {
