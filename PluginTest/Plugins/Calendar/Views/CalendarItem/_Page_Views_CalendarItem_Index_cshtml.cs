@@ -19,7 +19,7 @@ namespace PluginTest.Plugins.Calendar.Views.CalendarItem {
         }
         protected System.Web.HttpApplication ApplicationInstance {
             get {
-                return ((System.Web.WebPages.WebPageExecutingBase)(this)).Context.ApplicationInstance;
+                return this.Context.ApplicationInstance;
             }
         }
         public override void Execute() {
